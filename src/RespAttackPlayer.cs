@@ -1,0 +1,30 @@
+using System;
+using System.ComponentModel;
+using ProtoBuf;
+
+
+namespace com.torvinex.panda.proto
+{
+  /// <summary>
+  /// Reply with the rival to attack; null when absent.
+  /// </summary>
+  [global::System.Serializable, global::ProtoBuf.ProtoContract(Name=@"RespAttackPlayer")]
+  public class RespAttackPlayer : global::ProtoBuf.IExtensible
+  {
+    public RespAttackPlayer() {}
+    
+    private PlayerRivalTO _otherPlayer = null;
+    [global::ProtoBuf.ProtoMember(1, IsRequired = false, Name=@"otherPlayer", DataFormat = global::ProtoBuf.DataFormat.Default)]
+    [global::System.ComponentModel.DefaultValue(null)]
+    public PlayerRivalTO otherPlayer
+    {
+      get { return _otherPlayer; }
+      set { _otherPlayer = value; }
+    }
+
+    private global::ProtoBuf.IExtension extensionObject;
+    global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+      { return global::ProtoBuf.Extensible.GetExtensionObject(ref extensionObject, createIfMissing); }
+  }
+  
+}
