@@ -8,14 +8,23 @@ namespace com.torvinex.panda.proto.Tests
   /// </summary>
   internal static class Wire
   {
-    internal static T RoundTrip<T>(T message)
+    internal static byte[] Write<T>(T message)
     {
       using (var stream = new MemoryStream())
       {
         Serializer.Serialize(stream, message);
-        stream.Position = 0;
-        return Serializer.Deserialize<T>(stream);
+        return stream.ToArray();
       }
+    }
+
+    internal static T Read<T>(byte[] bytes)
+    {
+      return Serializer.Deserialize<T>(new MemoryStream(bytes));
+    }
+
+    internal static T RoundTrip<T>(T message)
+    {
+      return Read<T>(Write(message));
     }
   }
 }
